@@ -177,13 +177,16 @@ namespace torrelio
 			document.BeginPrint += (sender, e) => page = 0;
 			document.PrintPage += (sender, e) =>
 			{
-				printSlip(e.Graphics, e.MarginBounds, slips.Rows[page]);
+				// Drawn in points: Mono's PostScript output places text in points whatever the page unit.
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				Rectangle m = e.MarginBounds;
+				printSlip(e.Graphics, new RectangleF(m.X * 0.72F, m.Y * 0.72F, m.Width * 0.72F, m.Height * 0.72F), slips.Rows[page]);
 				e.HasMorePages = ++page < slips.Rows.Count;
 			};
 			return document;
 		}
 
-		private static void printSlip(Graphics g, Rectangle area, DataRow slip)
+		private static void printSlip(Graphics g, RectangleF area, DataRow slip)
 		{
 			DataTable lines = DBAccess.Select("select shohin_nm, suryo, tanka, kingaku from t_uriage_meisai where uri_no = @uri_no order by gyo_no",
 				new Dictionary<string, object> { { "uri_no", slip["uri_no"] } });
@@ -221,7 +224,7 @@ namespace torrelio
 		/// <summary>
 		/// 明細 1 行: 品名を左に、数量・単価・金額を右寄せで印字します。
 		/// </summary>
-		private static void printLine(Graphics g, Font font, Rectangle area, float y, string name, params string[] amounts)
+		private static void printLine(Graphics g, Font font, RectangleF area, float y, string name, params string[] amounts)
 		{
 			g.DrawString(name, font, Brushes.Black, area.Left, y);
 			using (StringFormat right = new StringFormat { Alignment = StringAlignment.Far })

@@ -143,11 +143,10 @@ namespace torrelioComponent
 		protected override void OnClick(EventArgs e)
 		{
 			base.OnClick(e);
-			MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
+			// Mono leaves the day numbers out at some font sizes; this one shows them.
+			MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(FontFamily.GenericSansSerif, 12F) };
 			Form popup = new Form
 			{
-				AutoSize = true,
-				AutoSizeMode = AutoSizeMode.GrowAndShrink,
 				FormBorderStyle = FormBorderStyle.FixedToolWindow,
 				ShowInTaskbar = false,
 				StartPosition = FormStartPosition.Manual,
@@ -155,6 +154,7 @@ namespace torrelioComponent
 				Text = "カレンダー",
 			};
 			popup.Controls.Add(calendar);
+			popup.ClientSize = calendar.Size;
 			calendar.DateSelected += (sender, ev) =>
 			{
 				LinkControl.Value = ev.Start.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
