@@ -12,7 +12,7 @@ fi
 # PostgreSQL: the role and database of src/App.config and the tests' database of tests/App.config
 service postgresql start
 psql_admin() { su postgres -c "psql -v ON_ERROR_STOP=1 -tA $*"; }
-until psql_admin "-c 'select 1'" >/dev/null 2>&1; do sleep 1; done
+for i in $(seq 30); do psql_admin "-c 'select 1'" >/dev/null 2>&1 && break; sleep 1; done
 if [ -z "$(psql_admin "-c \"select 1 from pg_roles where rolname = 'basr0020'\"")" ]; then
 	psql_admin "-c \"create role basr0020 login password 'basr0020'\""
 fi
@@ -25,7 +25,7 @@ done
 
 # CUPS with the PDF printer as the default one
 service cups start
-until lpstat -r >/dev/null 2>&1; do sleep 1; done
+for i in $(seq 30); do lpstat -r 2>/dev/null | grep -q 'is running' && break; sleep 1; done
 if ! lpstat -p PDF >/dev/null 2>&1; then
 	lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
 fi
