@@ -89,19 +89,21 @@ namespace torrelio
 				sql += " and u." + filter[1] + " @" + filter[0];
 				parameters[filter[0]] = ymd;
 			}
-			if (value("uri_no") != "")
+			string uri_no_text = value("uri_no");
+			if (uri_no_text != "")
 			{
-				if (!int.TryParse(value("uri_no"), out int uri_no))
+				if (!int.TryParse(uri_no_text, out int uri_no))
 				{
 					throw invalid("uri_no", "売上№に数値を入力してください。");
 				}
 				sql += " and u.uri_no = @uri_no";
 				parameters["uri_no"] = uri_no;
 			}
-			if (value("tok_cd") != "")
+			string tok_cd = value("tok_cd");
+			if (tok_cd != "")
 			{
 				sql += " and u.tok_cd = @tok_cd";
-				parameters["tok_cd"] = value("tok_cd");
+				parameters["tok_cd"] = tok_cd;
 			}
 			string han_kbn = control<BaseComboBox>("han_name").Value;
 			if (han_kbn != "")
