@@ -1059,7 +1059,6 @@ namespace torrelio
 			try
 			{
 				logic.printTest();
-				logic.printTest();
 			}
 			catch (Exception ex)
 			{

@@ -148,6 +148,27 @@ public class ScreenTests : IDisposable
 		Assert.Null(Logic().createDocument());
 	}
 
+	private static int PrintJobs()
+	{
+		using (System.Diagnostics.Process lpstat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("lpstat", "-W all -o PDF") { UseShellExecute = false, RedirectStandardOutput = true }))
+		{
+			string jobs = lpstat.StandardOutput.ReadToEnd();
+			lpstat.WaitForExit();
+			return jobs.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length;
+		}
+	}
+
+	[Fact]
+	public void DotPrintSendsOneJob()
+	{
+		Open();
+		Find<BaseTextBox>("tok_cd").Value = "T001";
+		Find<ComboBox>("printerName").SelectedItem = "PDF";
+		int before = PrintJobs();
+		Find<BaseButton>("baseButton1").PerformClick();
+		Assert.Equal(before + 1, PrintJobs());
+	}
+
 	[Fact]
 	public void CustomerPopupHandsBackTheChosenRow()
 	{
